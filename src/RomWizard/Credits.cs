@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace RomWizard
 {
     /// <summary>
-    /// Credits window; its menu entry is disabled.
+    /// Stand-in for the credits window; its menu entry is disabled.
     /// </summary>
     public partial class Credits : Form
     {

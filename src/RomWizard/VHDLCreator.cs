@@ -3,8 +3,8 @@ using System.Windows.Forms;
 namespace RomWizard
 {
     /// <summary>
-    /// VHDL converter window; its menu entry is disabled, so only the message list that Form1
-    /// fills exists here.
+    /// Stand-in for the VHDL converter window; its menu entry is disabled, so only the message
+    /// list that Form1 fills exists here.
     /// </summary>
     public partial class VHDLCreator : Form
     {

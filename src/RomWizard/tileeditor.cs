@@ -3,8 +3,8 @@ using System.Windows.Forms;
 namespace RomWizard
 {
     /// <summary>
-    /// Tile editor window; its menu entry is disabled, so it only takes the four slots that
-    /// Form1 hands over and joins them.
+    /// Stand-in for the tile editor window; its menu entry is disabled, so it only takes the four
+    /// slots that Form1 hands over and joins them.
     /// </summary>
     public partial class tileeditor : Form
     {
