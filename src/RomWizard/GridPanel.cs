@@ -31,6 +31,7 @@ namespace RomWizard
 		private int mClusterSize = 1;
 		private string mROMName = "";
 		private Label myLabel = new Label();
+		private Font myLabelFont = new Font("Arial", 10);
 
 		// Konstruktor
 		public GridPanel()
@@ -203,7 +204,7 @@ namespace RomWizard
 			myLabel.Height = 30;
 			myLabel.Top = this.Height - 40;
 			myLabel.Left = 0;
-			myLabel.Font = new Font("Arial", 10);
+			myLabel.Font = myLabelFont;
 			myLabel.TextAlign = ContentAlignment.MiddleCenter;
 			myLabel.BackColor = Color.Transparent;
 			myLabel.ForeColor = Color.AntiqueWhite;

@@ -38,6 +38,12 @@ namespace RomWizard.Tests
                 ImageList images = Ui.Get<ImageList>(main, "imageList1");
                 Assert.Equal(new[] { "eprom1.jpg", "eprom2.jpg" }, new[] { images.Images.Keys[0], images.Images.Keys[1] });
                 Assert.NotNull(Ui.Get<GridPanel>(main, "gridPanel4").BackgroundImage);
+                // A new caption font on every paint makes Mono repaint the slot without end.
+                GridPanel slot = Ui.Get<GridPanel>(main, "gridPanel1");
+                slot.Refresh();
+                Font caption = Ui.Get<Label>(slot, "myLabel").Font;
+                slot.Refresh();
+                Assert.Same(caption, Ui.Get<Label>(slot, "myLabel").Font);
             }
         }
 
