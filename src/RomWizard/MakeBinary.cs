@@ -52,46 +52,46 @@ namespace RomWizard
 		public int updatedata()
 		{
 			int returnvalue = -1;
+			// KONVERTIERUNG BEI VERÄNDERUNG DER DATENBASIS
+			if (start1>=bytesize) start1 = bytesize-1;
+			if (start2>=bytesize) start2 = bytesize-1;
+			if (start3>=bytesize) start3 = bytesize-1;
+			if (start4>=bytesize) start4 = bytesize-1;
+			if (end1>=bytesize) end1 = bytesize-1;
+			if (end2>=bytesize) end2 = bytesize-1;
+			if (end3>=bytesize) end3 = bytesize-1;
+			if (end4>=bytesize) end4 = bytesize-1;
+			// Default, step and initial values are limited to 0..255, one byte.
+			if (defaultvalue>255) defaultvalue = 255;
+			if (step1>255) step1 = 255;
+			if (step2>255) step2 = 255;
+			if (step3>255) step3 = 255;
+			if (step4>255) step4 = 255;
+			if (initial1>255) initial1 = 255;
+			if (initial2>255) initial2 = 255;
+			if (initial3>255) initial3 = 255;
+			if (initial4>255) initial4 = 255;
+			// FALLS OPTIONS ZU KLEIN
+			if (start1<0) start1 = 0;
+			if (start2<0) start2 = 0;
+			if (start3<0) start3 = 0;
+			if (start4<0) start4 = 0;
+			if (end1<0) end1 = 0;
+			if (end2<0) end2 = 0;
+			if (end3<0) end3 = 0;
+			if (end4<0) end4 = 0;
+			if (defaultvalue<0) defaultvalue = 0;
+			if (step1<0) step1 = 0;
+			if (step2<0) step2 = 0;
+			if (step3<0) step3 = 0;
+			if (step4<0) step4 = 0;
+			if (initial1<0) initial1 = 0;
+			if (initial2<0) initial2 = 0;
+			if (initial3<0) initial3 = 0;
+			if (initial4<0) initial4 = 0;
 			if (formathex == true)
 			{
 				// EXPORT ALS HEXADEZIMAL-FORMAT
-				// KONVERTIERUNG BEI VERÄNDERUNG DER DATENBASIS
-				if (start1>=bytesize) start1 = bytesize-1;
-				if (start2>=bytesize) start2 = bytesize-1;
-				if (start3>=bytesize) start3 = bytesize-1;
-				if (start4>=bytesize) start4 = bytesize-1;
-				if (end1>=bytesize) end1 = bytesize-1;
-				if (end2>=bytesize) end2 = bytesize-1;
-				if (end3>=bytesize) end3 = bytesize-1;
-				if (end4>=bytesize) end4 = bytesize-1;
-				// Default, step and initial values are limited to 0..255, one byte.
-				if (defaultvalue>255) defaultvalue = 255;
-				if (step1>255) step1 = 255;
-				if (step2>255) step2 = 255;
-				if (step3>255) step3 = 255;
-				if (step4>255) step4 = 255;
-				if (initial1>255) initial1 = 255;
-				if (initial2>255) initial2 = 255;
-				if (initial3>255) initial3 = 255;
-				if (initial4>255) initial4 = 255;
-				// FALLS OPTIONS ZU KLEIN
-				if (start1<0) start1 = 0;
-				if (start2<0) start2 = 0;
-				if (start3<0) start3 = 0;
-				if (start4<0) start4 = 0;
-				if (end1<0) end1 = 0;
-				if (end2<0) end2 = 0;
-				if (end3<0) end3 = 0;
-				if (end4<0) end4 = 0;
-				if (defaultvalue<0) defaultvalue = 0;
-				if (step1<0) step1 = 0;
-				if (step2<0) step2 = 0;
-				if (step3<0) step3 = 0;
-				if (step4<0) step4 = 0;
-				if (initial1<0) initial1 = 0;
-				if (initial2<0) initial2 = 0;
-				if (initial3<0) initial3 = 0;
-				if (initial4<0) initial4 = 0;
 				// X4 is wide enough for the largest end address, 65535 (0xFFFF) for a 65536-byte
 				// file. Byte values use X2.
 				textBoxDefault.Text = "0x" + defaultvalue.ToString("X2");
@@ -207,7 +207,8 @@ namespace RomWizard
 			if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 			{
 				// Indexing data with start and end relies on both having been clamped to
-				// 0..bytesize-1 in updatedata.
+				// 0..bytesize-1 in updatedata, also when a typed value was never confirmed.
+				updatedata();
 				byte[] data = new byte[bytesize];
 				int i;
 				// DATENVORBEREITSTELLUNG

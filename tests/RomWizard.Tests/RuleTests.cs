@@ -193,8 +193,9 @@ namespace RomWizard.Tests
         [Fact]
         public void EntriesAreClampedAndReadInTheChosenFormat()
         {
+            string target = Ui.TempFile(null);
             using (MakeBinary maker = new MakeBinary())
-            using (Modals modals = new Modals())
+            using (Modals modals = new Modals(target))
             {
                 maker.Show();
                 Ui.Get<ComboBox>(maker, "comboBoxSize").SelectedItem = "16";
@@ -210,6 +211,12 @@ namespace RomWizard.Tests
                 end.Text = "0x10";
                 Assert.Equal(new[] { "Falsches Zahlenformat!" }, modals.Messages);
                 Assert.Equal("15", end.Text);
+                // Typed decimal values past either end are clamped when the file is made.
+                Ui.Get<TextBox>(maker, "textBoxStart1").Text = "-3";
+                end.Text = "20";
+                Ui.Get<Button>(maker, "buttonMakeFile").PerformClick();
+                Assert.Equal("15", end.Text);
+                Assert.Equal(16, File.ReadAllBytes(target).Length);
             }
         }
     }
