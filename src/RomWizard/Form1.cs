@@ -14,8 +14,8 @@ namespace RomWizard
 	public partial class Form1 : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Raw bytes of the four slots; each stays null until its slot is loaded, and the
-		/// disassembler and tile editor handlers pass them on without a null check.
+		/// Raw bytes of the four slots; each stays null until its slot is loaded, and the tile
+		/// editor handler passes them on without a null check.
 		/// </summary>
 		private byte[] Rom1;
 		private byte[] Rom2;
@@ -378,11 +378,12 @@ namespace RomWizard
 
         /// <summary>
         /// Exports slot 1 as Intel hex, one record per line, and overwrites any existing file. The
-        /// default name adds ".hex" to the loaded file name, so "a.bin" becomes "a.bin.hex". Rom1
-        /// is passed as it is, even when the slot is empty.
+        /// default name adds ".hex" to the loaded file name, so "a.bin" becomes "a.bin.hex". An empty
+        /// slot has nothing to export, and no dialog opens.
         /// </summary>
         private void rOM1ToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
+            if(Rom1 == null) return;
             saveFileDialog1.FileName = textBoxROM1FileName.Text + ".hex";
             if(saveFileDialog1.ShowDialog()==DialogResult.OK)
             {
@@ -411,6 +412,7 @@ namespace RomWizard
         /// </summary>
         private void rOM2ToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
+            if(Rom2 == null) return;
             saveFileDialog1.FileName = textBoxROM2FileName.Text + ".hex";
             if(saveFileDialog1.ShowDialog()==DialogResult.OK)
             {
@@ -436,6 +438,7 @@ namespace RomWizard
         /// </summary>
         private void rOM3ToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
+            if(Rom3 == null) return;
             saveFileDialog1.FileName = textBoxROM3FileName.Text + ".hex";
             if(saveFileDialog1.ShowDialog()==DialogResult.OK)
             {               
@@ -461,6 +464,7 @@ namespace RomWizard
         /// </summary>
         private void rOM4ToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
+            if(Rom4 == null) return;
             saveFileDialog1.FileName = textBoxROM4FileName.Text + ".hex";
             if(saveFileDialog1.ShowDialog()==DialogResult.OK)
             {               
@@ -651,8 +655,7 @@ namespace RomWizard
 
         private void disassemblierenToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            // Disassembles from offset 0. There is no null check here, unlike the hex editor
-            // handler, so the behaviour for an empty slot depends on Diassemble.
+            // Disassembles from offset 0. Like the hex editor handler, an empty slot opens nothing.
             Control thisSrcControl = contextMenuStrip1.SourceControl;
             disassembler6502.dis6502 myDis = new disassembler6502.dis6502();
             Disassembler myDT = new Disassembler();
@@ -660,21 +663,25 @@ namespace RomWizard
             switch(nm)
             {
                 case "gridPanel1":
+                    if(Rom1 == null) break;
                     myDT.fillTextBox(myDis.Diassemble(Rom1, 0));
                     myDT.setRomName(RomName1 + " 6502");
                     myDT.Show();
                     break;
                 case "gridPanel2":
+                    if(Rom2 == null) break;
                     myDT.fillTextBox(myDis.Diassemble(Rom2, 0));
                     myDT.setRomName(RomName2 + " 6502");
                     myDT.Show();
                     break;
                 case "gridPanel3":
+                    if(Rom3 == null) break;
                     myDT.fillTextBox(myDis.Diassemble(Rom3, 0));
                     myDT.setRomName(RomName3 + " 6502");
                     myDT.Show();
                     break;
                 case "gridPanel4":
+                    if(Rom4 == null) break;
                     myDT.fillTextBox(myDis.Diassemble(Rom4, 0));
                     myDT.setRomName(RomName4 + " 6502");
                     myDT.Show();
@@ -805,8 +812,8 @@ namespace RomWizard
         }
 
         /// <summary>
-        /// SC/MP version of the 6502 disassembler handler, also starting at offset 0 and without a
-        /// null check.
+        /// SC/MP version of the 6502 disassembler handler, also starting at offset 0 and opening
+        /// nothing for an empty slot.
         /// </summary>
         private void sCMPDisassemblerToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -817,21 +824,25 @@ namespace RomWizard
             switch(nm)
             {
                 case "gridPanel1":
+                    if(Rom1 == null) break;
                     myDT.fillTextBox(myDis.Diassemble(Rom1, 0));
                     myDT.setRomName(RomName1 + " SC/MP");
                     myDT.Show();
                     break;
                 case "gridPanel2":
+                    if(Rom2 == null) break;
                     myDT.fillTextBox(myDis.Diassemble(Rom2, 0));
                     myDT.setRomName(RomName2 + " SC/MP");
                     myDT.Show();
                     break;
                 case "gridPanel3":
+                    if(Rom3 == null) break;
                     myDT.fillTextBox(myDis.Diassemble(Rom3, 0));
                     myDT.setRomName(RomName3 + " SC/MP");
                     myDT.Show();
                     break;
                 case "gridPanel4":
+                    if(Rom4 == null) break;
                     myDT.fillTextBox(myDis.Diassemble(Rom4, 0));
                     myDT.setRomName(RomName4 + " SC/MP");
                     myDT.Show();

@@ -69,6 +69,8 @@ namespace RomWizard.Tests
             using (Form1 main = MainWith(Digits))
             using (new Modals(target))
             {
+                // An empty slot has nothing to export and opens no dialog.
+                Ui.Get<ToolStripMenuItem>(main, "rOM2ToolStripMenuItem").PerformClick();
                 Ui.Get<ToolStripMenuItem>(main, "rOM1ToolStripMenuItem").PerformClick();
                 Assert.Equal(new[] { ":090000003132333435363738391A", ":00000001FF" }, File.ReadAllLines(target));
             }
@@ -110,6 +112,8 @@ namespace RomWizard.Tests
         {
             using (Form1 main = MainWith(new byte[] { 0xC4, 0x12, 0x08, 0x90 }))
             {
+                Ui.ContextClick(main, "gridPanel2", "sCMPDisassemblerToolStripMenuItem");
+                Assert.Null(Ui.OpenForm<Disassembler>());
                 Ui.ContextClick(main, "gridPanel1", "sCMPDisassemblerToolStripMenuItem");
                 using (Disassembler listing = Ui.OpenForm<Disassembler>())
                 {
@@ -126,6 +130,8 @@ namespace RomWizard.Tests
             byte[] code = { 0xA9, 0x10, 0x8D, 0x00, 0x20, 0xD0, 0xFB, 0x0A, 0x02, 0xB1, 0x44, 0x6C, 0x34, 0x12, 0x4C, 0x00 };
             using (Form1 main = MainWith(code))
             {
+                Ui.ContextClick(main, "gridPanel2", "disassemblierenToolStripMenuItem");
+                Assert.Null(Ui.OpenForm<Disassembler>());
                 Ui.ContextClick(main, "gridPanel1", "disassemblierenToolStripMenuItem");
                 using (Disassembler listing = Ui.OpenForm<Disassembler>())
                 {
