@@ -39,8 +39,8 @@ namespace RomWizard
         private bool isLoad3 = false;
         private bool isLoad4 = false;
         /// <summary>
-        /// Set only by a hex export of that slot. Quit asks for confirmation unless all four are
-        /// set, so it also prompts for slots that were never loaded.
+        /// Set only by a hex export of that slot. Quit asks for confirmation while a loaded slot
+        /// has not been exported.
         /// </summary>
         private bool isSave1 = false;
         private bool isSave2 = false;
@@ -492,8 +492,10 @@ namespace RomWizard
 
 		private void beendenToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            // The non-short-circuit | evaluates all four flags; the result is the same as with ||.
-            if(this.isSave1 == false | this.isSave2 == false | this.isSave3 == false | this.isSave4 == false)
+            // Only loaded slots count. The non-short-circuit & and | evaluate all eight flags; the
+            // result is the same as with && and ||.
+            if((this.isLoad1 == true & this.isSave1 == false) | (this.isLoad2 == true & this.isSave2 == false) |
+               (this.isLoad3 == true & this.isSave3 == false) | (this.isLoad4 == true & this.isSave4 == false))
             {
                 DialogResult result = MessageBox.Show("Es wurden nicht alle ROMs gespeichert,\n\rwollen Sie wirklich abbrechen?", "Achtung!",
                     MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
