@@ -28,10 +28,10 @@ namespace RomWizard
 			// two full records and one of 6 bytes.
 			int z32 = binData.Length / 32;
 			int z32rest = binData.Length - z32 * 32;
-			// Output is limited to 2047 full records (65504 bytes); any further data, including
-			// the remainder, is dropped.
+			// Four-digit addresses reach 2048 full records (65536 bytes); any further data,
+			// including the remainder, is dropped.
 			if (z32 >= 2048) {
-				z32 = 2047;		// ist etwas ZU gross :-)
+				z32 = 2048;		// ist etwas ZU gross :-)
 				z32rest = 0;
 			}
 
@@ -50,18 +50,20 @@ namespace RomWizard
 				myLine += checksum(myLine);
 				dataList.Add(myLine);
 			}
-			myLine = ":";
-			myLine += z32rest.ToString("X2");
-			myLine += offset.ToString("X4");  //Offset 4 bytes hex
-			myLine += "00"; //Data Record
-			for (int k = 0; k < z32rest; k++) {
-				myLine += binData[worker].ToString("X2");
-				++worker;
-				++offset;
-			}
-			myLine += checksum(myLine);
-			if (z32rest > 0)
+			// Built only for a remainder: after 2048 full records the offset has five digits.
+			if (z32rest > 0) {
+				myLine = ":";
+				myLine += z32rest.ToString("X2");
+				myLine += offset.ToString("X4");  //Offset 4 bytes hex
+				myLine += "00"; //Data Record
+				for (int k = 0; k < z32rest; k++) {
+					myLine += binData[worker].ToString("X2");
+					++worker;
+					++offset;
+				}
+				myLine += checksum(myLine);
 				dataList.Add(myLine);
+			}
 
 			// jetzt der Abschluss
 			myLine = ":00000001FF";

@@ -59,12 +59,12 @@ namespace RomWizard.Tests
         }
 
         [Fact]
-        public void NoEmptyRecordAndNoMoreThan2047Records()
+        public void NoEmptyRecordAndNoMoreThan2048Records()
         {
             Assert.Equal(3, Records(64).Count);
             ArrayList lines = Records(70000);
-            Assert.Equal(2048, lines.Count);
-            Assert.StartsWith(":20FFC000", (string)lines[2046]);
+            Assert.Equal(2049, lines.Count);
+            Assert.StartsWith(":20FFE000", (string)lines[2047]);
         }
     }
 
