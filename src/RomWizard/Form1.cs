@@ -395,12 +395,13 @@ namespace RomWizard
                 myHex32.Offset = 0;                
                 ArrayList HexList = new ArrayList();
                 HexList = myHex32.Bin2Hex(this.Rom1);                
-                TextWriter TmpWriter = new StreamWriter(finfo.FullName, false);
-                for(int iiii = 0; iiii < HexList.Count; iiii++)
+                using(TextWriter TmpWriter = new StreamWriter(finfo.FullName, false))
                 {
-                    TmpWriter.WriteLine((string)HexList[iiii]);
+                    for(int iiii = 0; iiii < HexList.Count; iiii++)
+                    {
+                        TmpWriter.WriteLine((string)HexList[iiii]);
+                    }
                 }
-                TmpWriter.Close();                
                 // Set only after the writer has been closed, so an exception while writing leaves
                 // the slot counted as unsaved.
                 this.isSave1 = true;
@@ -423,12 +424,13 @@ namespace RomWizard
                 myHex32.Offset = 0;
                 ArrayList HexList = new ArrayList();
                 HexList = myHex32.Bin2Hex(this.Rom2);
-                TextWriter TmpWriter = new StreamWriter(finfo.FullName, false);
-                for(int iiii = 0; iiii < HexList.Count; iiii++)
+                using(TextWriter TmpWriter = new StreamWriter(finfo.FullName, false))
                 {
-                    TmpWriter.WriteLine((string)HexList[iiii]);
+                    for(int iiii = 0; iiii < HexList.Count; iiii++)
+                    {
+                        TmpWriter.WriteLine((string)HexList[iiii]);
+                    }
                 }
-                TmpWriter.Close();
                 this.isSave2 = true;   
             }
         }
@@ -449,12 +451,13 @@ namespace RomWizard
                 myHex32.Offset = 0;                
                 ArrayList HexList = new ArrayList();
                 HexList = myHex32.Bin2Hex(this.Rom3);                
-                TextWriter TmpWriter = new StreamWriter(finfo.FullName, false);
-                for(int iiii = 0; iiii < HexList.Count; iiii++)
+                using(TextWriter TmpWriter = new StreamWriter(finfo.FullName, false))
                 {
-                    TmpWriter.WriteLine((string)HexList[iiii]);
+                    for(int iiii = 0; iiii < HexList.Count; iiii++)
+                    {
+                        TmpWriter.WriteLine((string)HexList[iiii]);
+                    }
                 }
-                TmpWriter.Close();
                 this.isSave3 = true;
             }            
         }
@@ -475,12 +478,13 @@ namespace RomWizard
                 myHex32.Offset = 0;                
                 ArrayList HexList = new ArrayList();
                 HexList = myHex32.Bin2Hex(this.Rom4);                
-                TextWriter TmpWriter = new StreamWriter(finfo.FullName, false);
-                for(int iiii = 0; iiii < HexList.Count; iiii++)
+                using(TextWriter TmpWriter = new StreamWriter(finfo.FullName, false))
                 {
-                    TmpWriter.WriteLine((string)HexList[iiii]);
+                    for(int iiii = 0; iiii < HexList.Count; iiii++)
+                    {
+                        TmpWriter.WriteLine((string)HexList[iiii]);
+                    }
                 }
-                TmpWriter.Close();
                 this.isSave4 = true;
             }
         }

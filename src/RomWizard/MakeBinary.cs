@@ -274,12 +274,11 @@ namespace RomWizard
 				}
 
 				// DATENAUSGABE
-				FileStream FS = new FileStream(saveFileDialog1.FileName, FileMode.Create, FileAccess.Write);
-				BinaryWriter BinW = new BinaryWriter(FS);
-				for (i = 0; i < bytesize; i++) { BinW.Write(data[i]); }
-				BinW.Flush();
-				BinW.Close();
-				FS.Close();
+				using (FileStream FS = new FileStream(saveFileDialog1.FileName, FileMode.Create, FileAccess.Write))
+				using (BinaryWriter BinW = new BinaryWriter(FS))
+				{
+					for (i = 0; i < bytesize; i++) { BinW.Write(data[i]); }
+				}
 				// Clearing the name makes the next save dialog open without the previous file
 				// name.
 				saveFileDialog1.FileName = "";

@@ -323,17 +323,14 @@ namespace RomWizard
             // If no mode ran, TMPlen stays 0 and the written file is empty.
             if(saveFileDialog1.ShowDialog()==DialogResult.OK)
             {
-                FileStream myFS = new FileStream(saveFileDialog1.FileName,FileMode.Create,FileAccess.Write);
-                BinaryWriter myBW=new BinaryWriter(myFS);
-
-                for(Counter1=0;Counter1<TMPlen;Counter1++)
+                using(FileStream myFS = new FileStream(saveFileDialog1.FileName,FileMode.Create,FileAccess.Write))
+                using(BinaryWriter myBW=new BinaryWriter(myFS))
                 {
-                    myBW.Write(TMPdata[Counter1]);                
+                    for(Counter1=0;Counter1<TMPlen;Counter1++)
+                    {
+                        myBW.Write(TMPdata[Counter1]);                
+                    }
                 }
-
-                myBW.Flush();
-                myBW.Close();
-                myFS.Close();
 
                 // Clearing the name stops the dialog from proposing the last target the next time
                 // it opens.

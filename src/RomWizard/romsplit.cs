@@ -94,17 +94,14 @@ namespace RomWizard
             {
                 for(Counter1=0;Counter1<parts;Counter1++)
                 {
-                    FileStream myFS = new FileStream(saveFileDialog1.FileName+"."+(Counter1+1),FileMode.Create,FileAccess.Write);
-                    BinaryWriter myBW=new BinaryWriter(myFS);
-
-                    for(Counter2=0;Counter2<TMPlen;Counter2++)
+                    using(FileStream myFS = new FileStream(saveFileDialog1.FileName+"."+(Counter1+1),FileMode.Create,FileAccess.Write))
+                    using(BinaryWriter myBW=new BinaryWriter(myFS))
                     {
-                        myBW.Write(TMPdata[Counter1][Counter2]);
+                        for(Counter2=0;Counter2<TMPlen;Counter2++)
+                        {
+                            myBW.Write(TMPdata[Counter1][Counter2]);
+                        }
                     }
-
-                    myBW.Flush();
-                    myBW.Close();
-                    myFS.Close();
                 }
 
                 saveFileDialog1.FileName="";
