@@ -52,7 +52,7 @@ namespace RomWizard
 			set { mXCount = value; }
 		}
 
-		[System.ComponentModel.DefaultValue("ROM"), System.ComponentModel.Category("Appearance")]
+		[System.ComponentModel.DefaultValue(""), System.ComponentModel.Category("Appearance")]
 		public string ROMName
 		{
 			get { return mROMName; }
@@ -136,8 +136,8 @@ namespace RomWizard
 		{
 			get {return mByteData;}
 			// Only the reference is stored: the caller's array is shared, and later changes to it
-			// appear on the next repaint.
-			set { mByteData = new byte[value.Length];
+			// appear on the next repaint. Null clears the display.
+			set { if (value != null) mByteData = new byte[value.Length];
 				mByteData = value;
 				this.Invalidate(); //erfordert ein neu zeichnen
 			}
@@ -157,7 +157,7 @@ namespace RomWizard
 			}
 		}
 
-		[System.ComponentModel.Category("Appearance"),System.ComponentModel.DefaultValue(typeof(Color), "Black")]
+		[System.ComponentModel.Category("Appearance"),System.ComponentModel.DefaultValue(typeof(Color), "Blue")]
 		public Color ColorNoData
 		{
 			get {
@@ -168,7 +168,7 @@ namespace RomWizard
 			}
 		}
 
-		[System.ComponentModel.Category("Appearance"),System.ComponentModel.DefaultValue(typeof(Color), "White")]
+		[System.ComponentModel.Category("Appearance"),System.ComponentModel.DefaultValue(typeof(Color), "Black")]
 		public Color ColorNoIndex
 		{
 			get {
@@ -191,6 +191,16 @@ namespace RomWizard
 		}
 
 		SolidBrush Brush_00 = new SolidBrush(Color.White);
+
+		protected override void Dispose(bool disposing)
+		{
+			// The caption label goes first, as it still holds myLabelFont.
+			base.Dispose(disposing);
+			if (disposing) {
+				Brush_00.Dispose();
+				myLabelFont.Dispose();
+			}
+		}
 
 		protected override void OnPaint(PaintEventArgs pevent)
 		{
