@@ -123,9 +123,9 @@ namespace RomWizard
 			// es werden somit 255 Werte genommen
 
 			int myAverage = getAverage(CodeArray);
-			// The average is scaled by zoom directly in pixels, not by pixHeight, so the line is
-			// not on the same scale as the bars.
-			float myYpos = mHeight - topspace - (myAverage * zoomCA);
+			// The average is scaled like the bars: after zoom, each row of pixHeight stands for 5
+			// counts.
+			float myYpos = mHeight - topspace - (myAverage * zoomCA / 5 * pixHeight);
 			// bei (0,myYpos) beginnen
 			myPen.DashStyle = DashStyle.Dot;
 			e.Graphics.DrawLine(myPen, 2, myYpos, mWidth - 2, myYpos);
@@ -169,12 +169,11 @@ namespace RomWizard
 			// wir fangen bei Index 1 an und beenden es 1 vor Schluss
 			// (in der Summer)
 			int mySum = 0;
-			// Indices 0 and 255 are left out, yet the sum is divided by 253 instead of the 254
-			// summed entries.
+			// Indices 0 and 255 are left out, so the sum is divided by the 254 summed entries.
 			for (int i = 1; i < myArray.Length - 1; i++) {
 				mySum += myArray[i];
 			}
-			mySum /= 253;
+			mySum /= 254;
 			return mySum;
 		}
 
