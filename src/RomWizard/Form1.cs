@@ -378,8 +378,8 @@ namespace RomWizard
 
         /// <summary>
         /// Exports slot 1 as Intel hex, one record per line, and overwrites any existing file. The
-        /// default name adds ".hex" to the loaded file name, so "a.bin" becomes "a.bin.hex". An empty
-        /// slot has nothing to export, and no dialog opens.
+        /// default name adds ".hex" to the loaded file name, so "a.bin" becomes "a.bin.hex". An
+        /// empty slot has nothing to export, and no dialog opens.
         /// </summary>
         private void rOM1ToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
