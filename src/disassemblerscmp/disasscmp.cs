@@ -67,8 +67,6 @@ namespace disassemblerscmp
             Instructions[35] = new Mnemonic(1, "???");
             Instructions[36] = new Mnemonic(1, "???");
             Instructions[37] = new Mnemonic(1, "???");
-            // This is the first two-byte entry; from here on, entries with a format consume one
-            // operand byte after the opcode.
             Instructions[38] = new Mnemonic(1, "???");
             Instructions[39] = new Mnemonic(1, "???");
             Instructions[40] = new Mnemonic(1, "???");
@@ -118,9 +116,6 @@ namespace disassemblerscmp
             Instructions[84] = new Mnemonic(1, "???");
             Instructions[85] = new Mnemonic(1, "???");
             Instructions[86] = new Mnemonic(1, "???");
-            // From here the table repeats in groups of eight, with the low three bits choosing the
-            // mode: PC_REL, INDEXED1-3, IMM, AI1-3. For example 0xD4 (212) falls in the AND group
-            // at position 4 and decodes as ANI with an immediate operand.
             Instructions[87] = new Mnemonic(1, "???");
             Instructions[88] = new Mnemonic(1, "ORE");
             Instructions[89] = new Mnemonic(1, "???");
@@ -177,6 +172,8 @@ namespace disassemblerscmp
             Instructions[140] = new Mnemonic(1, "???");
             Instructions[141] = new Mnemonic(1, "???");
             Instructions[142] = new Mnemonic(1, "???");
+            // This is the first two-byte entry; from here on, entries with a format consume one
+            // operand byte after the opcode.
             Instructions[143] = new Mnemonic(2, "DLY", "IMM");
             Instructions[144] = new Mnemonic(2, "JMP", "IMM");
             Instructions[145] = new Mnemonic(2, "JMP P1", "IMM");
@@ -226,6 +223,9 @@ namespace disassemblerscmp
             Instructions[189] = new Mnemonic(1, "???");
             Instructions[190] = new Mnemonic(1, "???");
             Instructions[191] = new Mnemonic(1, "???");
+            // From here the table repeats in groups of eight, with the low three bits choosing the
+            // mode: PC_REL, INDEXED1-3, IMM, AI1-3. For example 0xD4 (212) falls in the AND group
+            // at position 4 and decodes as ANI with an immediate operand.
             Instructions[192] = new Mnemonic(2, "LD", "PC_REL");
             Instructions[193] = new Mnemonic(2, "LD", "INDEXED1");
             Instructions[194] = new Mnemonic(2, "LD", "INDEXED2");
