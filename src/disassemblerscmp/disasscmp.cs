@@ -306,8 +306,8 @@ namespace disassemblerscmp
             ArrayList list = new ArrayList();
             // Three slots hold the opcode and up to two following bytes; the table itself never
             // uses more than two.
-            int[] buytes = new int[3];
-            string[] hexbuytes = new string[3];
+            int[] bytes = new int[3];
+            string[] hexbytes = new string[3];
             string assembler = "";
             string mnemonic = "";
             string format = "";
@@ -315,37 +315,37 @@ namespace disassemblerscmp
             //Disassemble
             for (int i = 0; i < code.Length; i++)
             {
-                buytes[0] = code[i];
-                hexbuytes[0] = buytes[0].ToString("X2");
+                bytes[0] = code[i];
+                hexbytes[0] = bytes[0].ToString("X2");
                 //Get Intructions
-                mnemonic = Instructions[buytes[0]].Name;
-                length = Instructions[buytes[0]].Length;
-                format = Instructions[buytes[0]].Format;
+                mnemonic = Instructions[bytes[0]].Name;
+                length = Instructions[bytes[0]].Length;
+                format = Instructions[bytes[0]].Format;
                 //Get next bytes
                 try
                 {
                     // The next bytes are read ahead whatever the instruction length, so the
                     // operand is ready for any format.
-                    buytes[1] = code[i + 1];
-                    hexbuytes[1] = buytes[1].ToString("X2");
+                    bytes[1] = code[i + 1];
+                    hexbytes[1] = bytes[1].ToString("X2");
                 }
                 catch
                 {
                     // Past the end of code the missing byte counts as 0 and prints as "xx". A
                     // two-byte opcode in the last position therefore shows "xx" as its operand.
-                    buytes[1] = 0;
-                    hexbuytes[1] = "xx";
+                    bytes[1] = 0;
+                    hexbytes[1] = "xx";
                 }
 
                 try
                 {
-                    buytes[2] = code[i + 2];
-                    hexbuytes[2] = buytes[2].ToString("X2");
+                    bytes[2] = code[i + 2];
+                    hexbytes[2] = bytes[2].ToString("X2");
                 }
                 catch
                 {
-                    buytes[2] = 0;
-                    hexbuytes[2] = "xx";
+                    bytes[2] = 0;
+                    hexbytes[2] = "xx";
                 }
 
                 // Create Assembly String
@@ -359,7 +359,7 @@ namespace disassemblerscmp
                 // space.
                 for (j = 0; j < length; j++)
                 {
-                    assembler += hexbuytes[j];
+                    assembler += hexbytes[j];
                     assembler += " ";
                 }
                 // Pads the hex column to three 3-character slots so the mnemonics line up. For
@@ -378,43 +378,43 @@ namespace disassemblerscmp
                     // The operand is printed as the raw byte.
                     case "IMM":
                         assembler += "0x";
-                        assembler += hexbuytes[1];
+                        assembler += hexbytes[1];
                         break;
                     // The raw displacement byte is shown; no target address is computed from it.
                     case "PC_REL":
                         assembler += "0x";
-                        assembler += hexbuytes[1];
+                        assembler += hexbytes[1];
                         break;
                     case "INDEXED1":
                         assembler += "0x";
-                        assembler += hexbuytes[1];
+                        assembler += hexbytes[1];
                         assembler += "(P1)";
                         break;
                     case "INDEXED2":
                         assembler += "0x";
-                        assembler += hexbuytes[1];
+                        assembler += hexbytes[1];
                         assembler += "(P2)";
                         break;
                     case "INDEXED3":
                         assembler += "0x";
-                        assembler += hexbuytes[1];
+                        assembler += hexbytes[1];
                         assembler += "(P3)";
                         break;
                     // Auto-indexed modes are marked with a leading "@" to tell them apart from
                     // plain indexed ones.
                     case "AI1":
                         assembler += "@0x";
-                        assembler += hexbuytes[1];
+                        assembler += hexbytes[1];
                         assembler += "(P1)";
                         break;
                     case "AI2":
                         assembler += "@0x";
-                        assembler += hexbuytes[1];
+                        assembler += hexbytes[1];
                         assembler += "(P2)";
                         break;
                     case "AI3":
                         assembler += "@0x";
-                        assembler += hexbuytes[1];
+                        assembler += hexbytes[1];
                         assembler += "(P3)";
                         break;
                     // One-byte instructions land here with an empty format, so only a trailing
@@ -425,7 +425,7 @@ namespace disassemblerscmp
                         assembler += " ";
                         for(h=1;h<length;h++)
                         {
-                            assembler += hexbuytes[h];
+                            assembler += hexbytes[h];
                         }
                         break;
                 }
