@@ -388,18 +388,15 @@ namespace RomWizard
             if(saveFileDialog1.ShowDialog()==DialogResult.OK)
             {
                 FileInfo finfo = new FileInfo(saveFileDialog1.FileName);                
-                string Filename = finfo.Name;
-                string Fullname = finfo.FullName;
                 intelHex32 myHex32 = new intelHex32();                
                 // With offset 0 the record addresses start at the beginning of the image.
                 myHex32.Offset = 0;                
-                ArrayList HexList = new ArrayList();
-                HexList = myHex32.Bin2Hex(this.Rom1);                
+                ArrayList HexList = myHex32.Bin2Hex(this.Rom1);
                 using(TextWriter TmpWriter = new StreamWriter(finfo.FullName, false))
                 {
-                    for(int iiii = 0; iiii < HexList.Count; iiii++)
+                    for(int i = 0; i < HexList.Count; i++)
                     {
-                        TmpWriter.WriteLine((string)HexList[iiii]);
+                        TmpWriter.WriteLine((string)HexList[i]);
                     }
                 }
                 // Set only after the writer has been closed, so an exception while writing leaves
@@ -418,17 +415,14 @@ namespace RomWizard
             if(saveFileDialog1.ShowDialog()==DialogResult.OK)
             {
                 FileInfo finfo = new FileInfo(saveFileDialog1.FileName);
-                string Filename = finfo.Name;
-                string Fullname = finfo.FullName;
                 intelHex32 myHex32 = new intelHex32();                
                 myHex32.Offset = 0;
-                ArrayList HexList = new ArrayList();
-                HexList = myHex32.Bin2Hex(this.Rom2);
+                ArrayList HexList = myHex32.Bin2Hex(this.Rom2);
                 using(TextWriter TmpWriter = new StreamWriter(finfo.FullName, false))
                 {
-                    for(int iiii = 0; iiii < HexList.Count; iiii++)
+                    for(int i = 0; i < HexList.Count; i++)
                     {
-                        TmpWriter.WriteLine((string)HexList[iiii]);
+                        TmpWriter.WriteLine((string)HexList[i]);
                     }
                 }
                 this.isSave2 = true;   
@@ -445,17 +439,14 @@ namespace RomWizard
             if(saveFileDialog1.ShowDialog()==DialogResult.OK)
             {               
                 FileInfo finfo = new FileInfo(saveFileDialog1.FileName);                
-                string Filename = finfo.Name;
-                string Fullname = finfo.FullName;                
                 intelHex32 myHex32 = new intelHex32();                
                 myHex32.Offset = 0;                
-                ArrayList HexList = new ArrayList();
-                HexList = myHex32.Bin2Hex(this.Rom3);                
+                ArrayList HexList = myHex32.Bin2Hex(this.Rom3);
                 using(TextWriter TmpWriter = new StreamWriter(finfo.FullName, false))
                 {
-                    for(int iiii = 0; iiii < HexList.Count; iiii++)
+                    for(int i = 0; i < HexList.Count; i++)
                     {
-                        TmpWriter.WriteLine((string)HexList[iiii]);
+                        TmpWriter.WriteLine((string)HexList[i]);
                     }
                 }
                 this.isSave3 = true;
@@ -472,17 +463,14 @@ namespace RomWizard
             if(saveFileDialog1.ShowDialog()==DialogResult.OK)
             {               
                 FileInfo finfo = new FileInfo(saveFileDialog1.FileName);                
-                string Filename = finfo.Name;
-                string Fullname = finfo.FullName;                
                 intelHex32 myHex32 = new intelHex32();                
                 myHex32.Offset = 0;                
-                ArrayList HexList = new ArrayList();
-                HexList = myHex32.Bin2Hex(this.Rom4);                
+                ArrayList HexList = myHex32.Bin2Hex(this.Rom4);
                 using(TextWriter TmpWriter = new StreamWriter(finfo.FullName, false))
                 {
-                    for(int iiii = 0; iiii < HexList.Count; iiii++)
+                    for(int i = 0; i < HexList.Count; i++)
                     {
-                        TmpWriter.WriteLine((string)HexList[iiii]);
+                        TmpWriter.WriteLine((string)HexList[i]);
                     }
                 }
                 this.isSave4 = true;
