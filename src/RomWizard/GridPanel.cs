@@ -137,8 +137,7 @@ namespace RomWizard
 			get {return mByteData;}
 			// Only the reference is stored: the caller's array is shared, and later changes to it
 			// appear on the next repaint. Null clears the display.
-			set { if (value != null) mByteData = new byte[value.Length];
-				mByteData = value;
+			set { mByteData = value;
 				this.Invalidate(); //erfordert ein neu zeichnen
 			}
 		}
