@@ -90,10 +90,10 @@ namespace RomWizard
             int mClusterSize = GetClusterSize(MemoryArrayList);
 
             int mClusterStart = x * mClusterSize;
-            int mByteListLenth = MemoryArrayList.Length;
+            int mByteListLength = MemoryArrayList.Length;
             for (int i = mClusterStart; i < mClusterStart + mClusterSize; i++)
             {
-                if (i < mByteListLenth)
+                if (i < mByteListLength)
                 {
                     switch (MemoryArrayList[i])
                     {
